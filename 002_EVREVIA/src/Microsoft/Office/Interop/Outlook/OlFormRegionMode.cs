@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.OlFormRegionMode")]
+    public enum OlFormRegionMode
+{
+
+    /// <summary>
+    /// Values must equal Outlook's: Read 0, Compose 1, Preview 2.
+    /// </summary>
+    olFormRegionRead = 0,
+    olFormRegionCompose = 1,
+    olFormRegionPreview = 2
+}
+}
