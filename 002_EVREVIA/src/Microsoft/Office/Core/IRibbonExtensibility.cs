@@ -6,7 +6,6 @@ namespace Microsoft.Office.Core
 {
     [ComImport]
     [Guid("000C0396-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface IRibbonExtensibility
 {
     /// <summary>

@@ -6,7 +6,6 @@ namespace Microsoft.Office.Interop.Outlook
 {
     [ComImport]
     [Guid("0006304B-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface AddressEntry
 {
     /// <summary>

@@ -5,6 +5,5 @@ namespace Microsoft.Office.Interop.Outlook
     /// <summary>
     /// Raised when the explorer switches view. The handler receives no arguments.
     /// </summary>
-    [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.ExplorerEvents_10_ViewSwitchEventHandler")]
     public delegate void ExplorerEvents_10_ViewSwitchEventHandler();
 }

@@ -10,7 +10,6 @@ namespace Microsoft.Office.Interop.Outlook
     /// </summary>
     [ComImport]
     [Guid("00063006-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface MAPIFolder
 {
     /// <summary>

@@ -7,7 +7,6 @@ namespace Microsoft.Office.Interop.Outlook
 {
     [ComImport]
     [Guid("00063045-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface Recipient
 {
     /// <summary>

@@ -6,7 +6,6 @@ namespace Microsoft.Office.Interop.Outlook
 {
     [ComImport]
     [Guid("00063001-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface _Application
 {
     [DispId(61451)]

@@ -8,7 +8,6 @@ namespace Microsoft.Office.Interop.Outlook
 {
     [ComImport]
     [Guid("00063040-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface _Folders : IEnumerable
 {
     /// <summary>

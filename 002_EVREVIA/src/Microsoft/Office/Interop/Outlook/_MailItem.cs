@@ -11,7 +11,6 @@ namespace Microsoft.Office.Interop.Outlook
     /// </summary>
     [ComImport]
     [Guid("00063034-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface _MailItem
 {
     [DispId(61440)]

@@ -10,3 +10,14 @@ namespace EVREVIA.Core.Evlaren.Outlook.Components
 	public delegate void CheckedChangedEventHandler(object sender, CheckedChangedEventArgs e);
 	public delegate void ClickedEventHandler(object sender, CheckedChangedEventArgs e);
 }
+
+namespace EVREVIA.Core.Evlaren.Outlook.Components
+{
+	public class ChangedPageEventArgs : System.EventArgs
+	{
+	}
+
+	public class CheckedChangedEventArgs : System.EventArgs
+	{
+	}
+}
