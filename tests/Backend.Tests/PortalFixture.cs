@@ -5,6 +5,8 @@ using System.Net.Sockets;
 using EVREVIA.Core.Evlaren.TCSync.Common;
 using Portal;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Backend.Tests
 {
     /// <summary>
