@@ -273,7 +273,7 @@ namespace Portal
             List<string> properties = json["lstPropiedades"]?.Type == JTokenType.Array ? json["lstPropiedades"].Select(s => (string)s).ToList() : null;
             return ((string)json["idComunidad"] == null || (string)issue["idComunidad"] == (string)json["idComunidad"])
                 && ((string)json["idProveedor"] == null || (string)issue["idProveedor"] == (string)json["idProveedor"])
-                && (properties == null || properties.Contains((string)issue["idPropiedad"]))
+                && (properties == null || properties.Count == 0 || properties.Contains((string)issue["idPropiedad"]))
                 && (states == null || states.Contains((string)issue["idEstadoIncidencia"]));
         }
 

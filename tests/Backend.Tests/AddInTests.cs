@@ -222,18 +222,22 @@ namespace Backend.Tests
         public void WorkQueue_RunsOneAtATime_AndDropsPendingWork()
         {
             CSThreadPool pool = new CSThreadPool("prueba");
-            ManualResetEvent gate = new ManualResetEvent(false);
+            ManualResetEvent gate = new ManualResetEvent(false), started = new ManualResetEvent(false);
             List<string> ran = new List<string>();
             int running = 0, most = 0;
             Action<object> work = name =>
             {
                 most = Math.Max(most, Interlocked.Increment(ref running));
-                if ((string)name == "first") gate.WaitOne();
+                if ((string)name == "first")
+                {
+                    started.Set();
+                    gate.WaitOne();
+                }
                 lock (ran) ran.Add((string)name);
                 Interlocked.Decrement(ref running);
             };
             pool.QueueWork(work, "first");
-            Thread.Sleep(200);
+            Assert.True(started.WaitOne(5000));
             pool.QueueWork(work, "pending", false);
             pool.QueueWork(work, "latest");
             pool.QueueWork(work, "after", false);

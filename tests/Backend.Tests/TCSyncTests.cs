@@ -93,7 +93,7 @@ namespace Backend.Tests
         [Theory]
         [InlineData(4, "7001", false, false, new[] { 40001 })]
         [InlineData(19, "5101", false, true, new[] { 40001 })]
-        [InlineData(12, " ", false, true, new int[0])]
+        [InlineData(12, " ", false, true, new[] { 40004, 40002, 40001, 40003 })]
         [InlineData(12, "5102", false, true, new[] { 40003 })]
         [InlineData(12, "1201", false, false, new[] { 40002, 40001, 40003 })]
         [InlineData(12, "1201", true, false, new[] { 40002, 40001 })]
