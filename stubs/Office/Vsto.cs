@@ -32,8 +32,6 @@ namespace Microsoft.Office.Tools
 {
     public class CustomTaskPane
     {
-        public UserControl Control { get; internal set; }
-
         public string Title { get; internal set; }
 
         public bool Visible { get; set; }
@@ -47,7 +45,7 @@ namespace Microsoft.Office.Tools
 
         public CustomTaskPane Add(UserControl control, string title)
         {
-            CustomTaskPane pane = new CustomTaskPane { Control = control, Title = title };
+            CustomTaskPane pane = new CustomTaskPane { Title = title };
             panes.Add(pane);
             return pane;
         }

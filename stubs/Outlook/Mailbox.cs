@@ -183,8 +183,6 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly List<Account> accounts = new List<Account>();
 
-        public int Count => accounts.Count;
-
         internal void Add(Account account)
         {
             accounts.Add(account);
@@ -238,8 +236,6 @@ namespace Microsoft.Office.Interop.Outlook
         {
             this.parent = parent;
         }
-
-        public int Count => folders.Count;
 
         /// <summary>A one-based number or a folder name; one that matches nothing throws, as in Outlook.</summary>
         public MAPIFolder this[object Index]

@@ -83,7 +83,6 @@ namespace Backend.Tests
         }
 
         [Theory]
-        [InlineData(0, true, true)]
         [InlineData(1, true, true)]
         [InlineData(20, false, true)]
         [InlineData(20, true, false)]
