@@ -28,7 +28,7 @@ namespace Amib.Threading
     {
         IWorkItemResult QueueWorkItem<T>(Action<T> action, T arg, WorkItemPriority priority);
 
-        /// <summary>Drops the items still waiting; abortExecution true would also stop running ones.</summary>
+        /// <summary>Drops the items still waiting; a running item always finishes here.</summary>
         void Cancel(bool abortExecution);
     }
 

@@ -34,9 +34,7 @@ namespace Backend.Tests
         public AddInTests(PortalFixture portal)
         {
             this.portal = portal;
-            Registry.SaveSetting("gtd", "urlEnvironment", portal.Server.BaseUrl);
-            EVREVIA.Core.Evlaren.TCSync.Common.Constantes.API_PRUEBAS = portal.Server.BaseUrl;
-            portal.LogIn();
+            portal.Use();
             OutlookApplication.Reset();
             session = new OutlookApplication().Session;
             store = session.AddStore("buzon@fincas.test", true);

@@ -10,7 +10,7 @@ using Portal;
 namespace Backend.Tests
 {
     /// <summary>
-    /// Hosts the portal stand-in in-process on a free port, with a fresh store, and points the
+    /// Hosts the portal stand-in in-process on a free port, with a fresh store; Use points the
     /// settings at it as the README says: gtd/urlEnvironment and Constantes.API_PRUEBAS.
     /// </summary>
     public sealed class PortalFixture : IDisposable
@@ -19,8 +19,6 @@ namespace Backend.Tests
         {
             Server = new PortalServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "portal-data.json"), FreePort());
             Server.Start();
-            helpers.RegistryHelper.SaveSetting("gtd", "urlEnvironment", Server.BaseUrl);
-            Constantes.API_PRUEBAS = Server.BaseUrl;
         }
 
         public PortalServer Server { get; }
@@ -32,6 +30,14 @@ namespace Backend.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             return port;
+        }
+
+        /// <summary>Points the settings at the stand-in again (a test may have moved them) and logs in.</summary>
+        public void Use()
+        {
+            helpers.RegistryHelper.SaveSetting("gtd", "urlEnvironment", Server.BaseUrl);
+            Constantes.API_PRUEBAS = Server.BaseUrl;
+            LogIn();
         }
 
         public string LogIn()

@@ -26,9 +26,7 @@ namespace Backend.Tests
         public TCSyncTests(PortalFixture portal)
         {
             this.portal = portal;
-            helpers.RegistryHelper.SaveSetting("gtd", "urlEnvironment", portal.Server.BaseUrl);
-            Constantes.API_PRUEBAS = portal.Server.BaseUrl;
-            portal.LogIn();
+            portal.Use();
         }
 
         private JArray Stored(string name) => (JArray)portal.Server.Store[name];
