@@ -46,7 +46,7 @@ namespace Backend.Tests
 
         private JToken Stored(string name) => portal.Server.Store[name].Last;
 
-        private MailItem NewMail(bool exchange = true)
+        private MailItem NewMail(bool exchange = true, bool references = true)
         {
             MailItem mail = (MailItem)new OutlookApplication().CreateItem(OlItemType.olMailItem);
             mail.Subject = "Fuga en el garaje";
@@ -60,7 +60,10 @@ namespace Backend.Tests
             mail.Recipients.Add("/o=fincas/cn=gestor", exchange ? new ExchangeUser { PrimarySmtpAddress = "gestor@fincas.test" } : null);
             mail.Recipients.Add("otro@correo.test");
             mail.PropertyAccessor.SetProperty(MessageIdProperty, "<m1@correo.test>");
-            mail.PropertyAccessor.SetProperty(ReferencesProperty, "<a1@correo.test>  <m1@correo.test> <a2@correo.test>");
+            if (references)
+            {
+                mail.PropertyAccessor.SetProperty(ReferencesProperty, "<a1@correo.test>  <m1@correo.test> <a2@correo.test>");
+            }
             mail.Move(Default(OlDefaultFolders.olFolderInbox));
             return mail;
         }
@@ -135,6 +138,16 @@ namespace Backend.Tests
             Assert.Equal("vecina.1a@correo.test", helper.SenderAdress);
             Assert.Equal("buzon@fincas.test", helper.ReceiptAdress);
             Assert.Equal(new[] { "buzon@fincas.test" }, helper.ReceiptAddressList);
+        }
+
+        [Fact]
+        public void MailStartingAThread_WithoutReferences_ListsItsOwnId_AndIsSavedToTheInbox()
+        {
+            MailItem mail = NewMail(exchange: false, references: false);
+            mail.SenderEmailAddress = "fontaneria@proveedor.test";
+            Assert.Equal(new[] { "<m1@correo.test>" }, new MailHelper(mail).MessageIdList);
+            Assert.True(new InboxService().Create(mail).Result);
+            Assert.Equal("fontaneria@proveedor.test", (string)Stored("inbox")["Sender"]);
         }
 
         [Fact]

@@ -134,8 +134,17 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
                 _messageId = mailItem.PropertyAccessor.GetProperty(prop_interne_message_id);
                 Logger.WriteLog(this, "PR_INTERNET_MESSAGE_ID: " + _messageId);
                 string prop_internet_references_id = "http://schemas.microsoft.com/mapi/proptag/0x1039001F";
-                string text = mailItem.PropertyAccessor.GetProperty(prop_internet_references_id);
-                Logger.WriteLog(this, "PR_INTERNET_REFERENCES_ID: " + text);
+                string text = "";
+                try
+                {
+                    // The first mail of a thread has no References, so the item lacks the property.
+                    text = mailItem.PropertyAccessor.GetProperty(prop_internet_references_id);
+                    Logger.WriteLog(this, "PR_INTERNET_REFERENCES_ID: " + text);
+                }
+                catch (System.Exception ex)
+                {
+                    Logger.WriteLog(this, "PR_INTERNET_REFERENCES_ID no existe: " + ex.Message);
+                }
                 // References are space-separated ids; the item's own id is added, then blanks and
                 // duplicates are removed.
                 _messageIdList = text.Split(new char[1] { ' ' }).ToList();
