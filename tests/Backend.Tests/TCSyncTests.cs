@@ -164,6 +164,7 @@ namespace Backend.Tests
             Assert.Equal("Con fichero", (string)entry["Subject"]);
             Assert.Equal(Path.GetFileName(file), (string)entry["File"]["FileName"]);
             Assert.Equal("Subject: Con fichero\r\n\r\nCuerpo", Encoding.UTF8.GetString(Convert.FromBase64String((string)entry["File"]["Content"])));
+            File.WriteAllText(file, "El fichero ya no está abierto");
         }
 
         [Fact]
@@ -201,6 +202,37 @@ namespace Backend.Tests
             TCSession.pwd = "caducada";
             portal.Server.ExpireToken(TCSession.tokenTC);
             Assert.Equal("gotoLogin", Assert.Throws<Exception>(() => GeneralService.GetCommunitiesByIdGestor("")).Message);
+            Assert.Contains("401", Assert.Throws<Exception>(() => IntegracionTuComunidadHelper.EjecutarServicio(TCSession.tokenTC, TuComunidadService.getCommunityList, "{}", "POST")).Message);
+
+            // A portal that logs in but keeps refusing the call: one renewal, then "gotoLogin".
+            int refused = 0;
+            using (var listener = new HttpListener())
+            {
+                string url = "http://127.0.0.1:" + PortalFixture.FreePort() + "/";
+                listener.Prefixes.Add(url);
+                listener.Start();
+                new Thread(() =>
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context;
+                        try { context = listener.GetContext(); } catch (Exception) { return; }
+                        string path = context.Request.Url.AbsolutePath;
+                        if (!path.EndsWith("/login") && !path.Contains("claveperfil"))
+                        {
+                            refused++;
+                            context.Response.StatusCode = 401;
+                        }
+                        byte[] page = Encoding.UTF8.GetBytes("{\"code\":0,\"data\":\"nuevo\"}");
+                        context.Response.OutputStream.Write(page, 0, page.Length);
+                        context.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+                TCRegistry.SaveSetting("gtd", "urlEnvironment", url);
+                TCSession.tokenTC = "viejo";
+                Assert.Equal("gotoLogin", Assert.Throws<Exception>(() => GeneralService.GetCommunitiesByIdGestor("")).Message);
+                Assert.Equal(2, refused);
+            }
         }
 
         [Fact]
@@ -213,6 +245,9 @@ namespace Backend.Tests
             Assert.Contains("PluginVersion", IntegracionTuComunidadHelper.EjecutarServicioGraphql(token, version, "", "GET"));
             Assert.Contains("PluginVersion", Encoding.UTF8.GetString(IntegracionTuComunidadHelper.EjecutarServicioGraphqlAsByteArray(token, version, "", "GET")));
             Assert.StartsWith("Error de conexión con TuComunidad.", Assert.Throws<Exception>(() => IntegracionTuComunidadHelper.EjecutarServicio(token, "ws/no-existe", "", "GET")).Message);
+            string failed = Assert.Throws<Exception>(() => IntegracionTuComunidadHelper.EjecutarServicio(token, TuComunidadService.getCommunityList, "{roto", "POST")).Message;
+            Assert.StartsWith("Error al ejecutar servicio", failed);
+            Assert.DoesNotContain(token, failed);
         }
 
         [Fact]
@@ -251,21 +286,28 @@ namespace Backend.Tests
             string section = "copia" + Guid.NewGuid().ToString("N");
             RegistryKey current = Application.UserAppDataRegistry;
             string parentPath = current.Name.Substring(current.Name.IndexOf('\\') + 1, current.Name.LastIndexOf('\\') - current.Name.IndexOf('\\') - 1);
-            using (RegistryKey older = Registry.CurrentUser.CreateSubKey(parentPath + "\\0.0.1\\" + section))
+            var older = new Dictionary<string, string> { ["0.0.1"] = "delete", ["0.0.10"] = "moveToFolder", ["0.0.9"] = "ignore" };
+            foreach (var version in older)
             {
-                older.SetValue("postAction", "delete");
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(parentPath + "\\" + version.Key + "\\" + section))
+                {
+                    key.SetValue("postAction", version.Value);
+                }
             }
             try
             {
-                Assert.Equal("delete", TCRegistry.GetSetting(section, "postAction", ""));
+                Assert.Equal("moveToFolder", TCRegistry.GetSetting(section, "postAction", ""));
                 using (RegistryKey copied = Application.UserAppDataRegistry.OpenSubKey(section))
                 {
-                    Assert.Equal("delete", copied.GetValue("postAction"));
+                    Assert.Equal("moveToFolder", copied.GetValue("postAction"));
                 }
             }
             finally
             {
-                Registry.CurrentUser.DeleteSubKeyTree(parentPath + "\\0.0.1\\" + section);
+                foreach (string version in older.Keys)
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(parentPath + "\\" + version + "\\" + section);
+                }
                 Application.UserAppDataRegistry.DeleteSubKeyTree(section);
             }
 

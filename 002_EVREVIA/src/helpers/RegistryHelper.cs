@@ -94,9 +94,8 @@ namespace helpers
         }
 
         /// <summary>
-        /// When the section is missing for this version, copies its values from sibling version
-        /// keys under the same parent. Keys are visited in descending string order, so a later
-        /// sibling overwrites values copied earlier.
+        /// When the section is missing for this version, copies its values from the newest sibling
+        /// version key under the same parent that holds it; keys are compared as versions.
         /// </summary>
         public static void validateData(string Section)
         {
@@ -110,10 +109,11 @@ namespace helpers
                 {
                     var parent = GetParent(Application.UserAppDataRegistry);
 
-                    foreach (var item in parent.GetSubKeyNames().ToArray().OrderByDescending(c => c))
+                    foreach (var item in parent.GetSubKeyNames().ToArray().OrderByDescending(c => Version.TryParse(c, out Version v) ? v : null))
                     {
-                        var parentKey = parent.OpenSubKey(item);
-                        parentKey = parent.OpenSubKey(item).OpenSubKey(sKey);
+                        var versionKey = parent.OpenSubKey(item);
+                        var parentKey = versionKey.OpenSubKey(sKey);
+                        versionKey.Close();
 
                         if (parentKey != null)
                         {
@@ -125,10 +125,12 @@ namespace helpers
                             }
                             newKey.Close();
                             parentKey.Close();
+                            break;
                         }
                     }
                     parent.Close();
                 }
+                key?.Close();
             }
             catch (Exception)
             {

@@ -99,9 +99,9 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
 
         /// <summary>
         /// Core HTTP call. extUrl must already be absolute here. On a 401 it logs in again once and
-        /// repeats the call with the new token.
+        /// repeats the call with the new token; renovado marks that repeat.
         /// </summary>
-        private static string _EjecutarServicioJsonFromStringAbs(string token, string extUrl, string entrada, string method, Hashtable headers = null, int timeout = 50000)
+        private static string _EjecutarServicioJsonFromStringAbs(string token, string extUrl, string entrada, string method, Hashtable headers = null, int timeout = 50000, bool renovado = false)
         {
             string respuesta = null;
 
@@ -144,10 +144,11 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                     newStream.Write(byte1, 0, byte1.Length);
                     newStream.Close();
                 }
-                HttpWebResponse respuestaTC = (HttpWebResponse)httpWebRequest.GetResponse();
-                Encoding enc = System.Text.Encoding.GetEncoding("UTF-8");
-                respuesta = new StreamReader(respuestaTC.GetResponseStream(), enc).ReadToEnd();
-                respuestaTC.Close();
+                using (HttpWebResponse respuestaTC = (HttpWebResponse)httpWebRequest.GetResponse())
+                {
+                    Encoding enc = System.Text.Encoding.GetEncoding("UTF-8");
+                    respuesta = new StreamReader(respuestaTC.GetResponseStream(), enc).ReadToEnd();
+                }
             }
             catch (Exception e)
             {
@@ -158,27 +159,23 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                     entradaLog = entradaLog.Substring(0, 200);
                 }
                 // Status is detected from the exception text, because WebException messages
-                // include the HTTP code.
-                if (e.Message.Contains("401"))
+                // include the HTTP code. Re-login happens only for a call that is not already the
+                // repeat and whose token is still the current session token; any other 401 is
+                // reported below like other errors.
+                if (e.Message.Contains("401") && !renovado && !String.IsNullOrEmpty(TCSession.tokenTC) && TCSession.tokenTC == token)
                 {
                         try
                         {
-                            // Re-login happens only when the failing token is still the current
-                            // session token. This stops a loop, and stops a second re-login when
-                            // another caller has already refreshed it.
-                            if (!String.IsNullOrEmpty(TCSession.tokenTC) && TCSession.tokenTC == token)
-                            {
-                                // Clearing the token first means a failed login leaves no stale
-                                // token behind.
-                                TCSession.tokenTC = null;
-                                Login.LoginService.Login(TCSession.usu, TCSession.pwd, "");
-                                // The stored key id is parsed with Convert.ToInt64, so an empty
-                                // registry value throws here and ends as "gotoLogin".
-                                Login.ClavePerfilService.setClavePerfil(Convert.ToInt64(RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, LoginConst.LICENCE_KEY_ID, string.Empty)));
-                                // If the retried call also gets 401, the token no longer matches,
-                                // and the condition above is false.
-                                return _EjecutarServicioJsonFromStringAbs(TCSession.tokenTC, extUrl,entrada, method, headers, timeout);
-                            }
+                            // Clearing the token first means a failed login leaves no stale
+                            // token behind.
+                            TCSession.tokenTC = null;
+                            Login.LoginService.Login(TCSession.usu, TCSession.pwd, "");
+                            // The stored key id is parsed with Convert.ToInt64, so an empty
+                            // registry value throws here and ends as "gotoLogin".
+                            Login.ClavePerfilService.setClavePerfil(Convert.ToInt64(RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, LoginConst.LICENCE_KEY_ID, string.Empty)));
+                            // The repeat is marked renewed, so a 401 on it fails and ends as
+                            // "gotoLogin" instead of logging in again.
+                            return _EjecutarServicioJsonFromStringAbs(TCSession.tokenTC, extUrl,entrada, method, headers, timeout, true);
                         }
                         catch (Exception e2)
                         {
@@ -194,7 +191,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 else
                 {
                     // The inner exception is not attached; only its message is kept.
-                    throw new Exception("Error al ejecutar servicio " + extUrl + Environment.NewLine + "Parametros de entrada:" + Environment.NewLine + entradaLog + Environment.NewLine + "Token: " + token + Environment.NewLine + e.Message);
+                    throw new Exception("Error al ejecutar servicio " + extUrl + Environment.NewLine + "Parametros de entrada:" + Environment.NewLine + entradaLog + Environment.NewLine + e.Message);
                 }
             }
             return respuesta;
@@ -229,15 +226,17 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 }
 
                 var ms = new System.IO.MemoryStream();
-                var responseStream = httpWebRequest.GetResponse().GetResponseStream();
-                var buffer = new byte[4096];
-                int read;
-                while ((read = responseStream.Read(buffer, 0, buffer.Length)) > 0)
+                using (var response = httpWebRequest.GetResponse())
+                using (var responseStream = response.GetResponseStream())
                 {
-                    ms.Write(buffer, 0, read);
-                } 
-                ret = ms.ToArray();
-                responseStream.Close();
+                    var buffer = new byte[4096];
+                    int read;
+                    while ((read = responseStream.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        ms.Write(buffer, 0, read);
+                    }
+                    ret = ms.ToArray();
+                }
             }
             catch (Exception e)
             {
@@ -246,7 +245,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 {
                     entradaLog = entradaLog.Substring(0, 200);
                 }
-                throw new Exception("Error al ejecutar servicio " + extUrl + Environment.NewLine + "Parametros de entrada:" + Environment.NewLine + entradaLog + Environment.NewLine + "Token: " + token + Environment.NewLine + e.Message);
+                throw new Exception("Error al ejecutar servicio " + extUrl + Environment.NewLine + "Parametros de entrada:" + Environment.NewLine + entradaLog + Environment.NewLine + e.Message);
             }
             return ret;
         }
@@ -274,10 +273,11 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                     newStream.Write(byte1, 0, byte1.Length);
                     newStream.Close();
                 }
-                HttpWebResponse respuestaTC = (HttpWebResponse)httpWebRequest.GetResponse();
-                Encoding enc = System.Text.Encoding.GetEncoding("UTF-8");
-                respuesta = new StreamReader(respuestaTC.GetResponseStream(), enc).ReadToEnd();
-                respuestaTC.Close();
+                using (HttpWebResponse respuestaTC = (HttpWebResponse)httpWebRequest.GetResponse())
+                {
+                    Encoding enc = System.Text.Encoding.GetEncoding("UTF-8");
+                    respuesta = new StreamReader(respuestaTC.GetResponseStream(), enc).ReadToEnd();
+                }
             }
             catch (Exception e)
             {
@@ -286,7 +286,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 {
                     entradaLog = entradaLog.Substring(0, 200);
                 }
-                throw new Exception("Error al ejecutar servicio " + extUrl + Environment.NewLine + "Parametros de entrada:" + Environment.NewLine + entradaLog + Environment.NewLine + "Token: " + token + Environment.NewLine + e.Message);
+                throw new Exception("Error al ejecutar servicio " + extUrl + Environment.NewLine + "Parametros de entrada:" + Environment.NewLine + entradaLog + Environment.NewLine + e.Message);
             }
             return respuesta;
         }
@@ -304,6 +304,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 ServerWebServicesClient client = new ServerWebServicesClient(GetBinding(serviceUrl, 2), address);
                 // Sent as DOMAIN/MACHINE so the access can be traced to a workstation.
                 client.registerAccessExtended(idLicence, codProduct, codVersion, "", codUser, System.Environment.UserDomainName + "/" + Environment.MachineName, "", Environment.OSVersion.VersionString, "true");
+                client.Close();
             }
             catch (Exception)
             {

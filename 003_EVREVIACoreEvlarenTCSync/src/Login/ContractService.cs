@@ -17,9 +17,8 @@ namespace EVREVIA.Core.Evlaren.TCSync.Login
             var resultJson = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, url, null, Constantes.METHOD_GET, 50000);
             ContractResponse response = ContractResponse.FromJson(resultJson);
 
-            // A response with no data object throws here, because Data is read without a null
-            // check.
-            return response.Data.isActive ? response.Data.dataContract : new List<ContractStructure>();
+            // A response with no data object, such as an error reply, also gives the empty list.
+            return response.Data != null && response.Data.isActive ? response.Data.dataContract : new List<ContractStructure>();
         }
     }
 }

@@ -21,6 +21,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.Version
                 // Reading Result waits for the response; a failed request surfaces as an
                 // AggregateException.
                 VersionResponse versionResponse = JsonConvert.DeserializeObject<VersionResponse>(serverResponseString.Result);
+                restClient.Dispose();
 
                 return Task.Factory.StartNew(() =>
                 {

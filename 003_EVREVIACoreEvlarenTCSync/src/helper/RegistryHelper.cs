@@ -88,8 +88,8 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
         }
 
         /// <summary>
-        /// When this version has no section, copies its values from sibling version keys; keys are
-        /// processed newest name first, so older keys overwrite newer ones.
+        /// When this version has no section, copies its values from the newest sibling version key
+        /// that holds it; keys are compared as versions, newest first.
         /// </summary>
         private static void validateData(String Section) {
             try
@@ -100,13 +100,14 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
                 if (appKeyCurrent == null)
                 {
                     RegistryKey appParent = GetParent(System.Windows.Forms.Application.UserAppDataRegistry);
-                    // Sorting is by string, so "10.0" comes before "9.0".
-                    String[] keys = appParent.GetSubKeyNames().ToArray().OrderByDescending(x => x).ToArray();
+                    // Sorting is by version, so "10.0" comes after "9.0"; other names go last.
+                    String[] keys = appParent.GetSubKeyNames().ToArray().OrderByDescending(x => System.Version.TryParse(x, out System.Version v) ? v : null).ToArray();
 
                     foreach (String key in keys)
                     {
-                        RegistryKey appVersionKey = appParent.OpenSubKey(key);
-                        appVersionKey = appParent.OpenSubKey(key).OpenSubKey(sSect);
+                        RegistryKey appVersionParent = appParent.OpenSubKey(key);
+                        RegistryKey appVersionKey = appVersionParent.OpenSubKey(sSect);
+                        appVersionParent.Close();
 
                         if (appVersionKey != null)
                         {
@@ -118,11 +119,13 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
 
                             appKey.Close();
                             appVersionKey.Close();
+                            break;
                         }
                     }
 
                     appParent.Close();
                 }
+                appKeyCurrent?.Close();
             } catch (Exception)
             {
                     

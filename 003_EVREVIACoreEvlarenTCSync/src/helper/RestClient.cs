@@ -118,7 +118,8 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
                 form.Add(stringContent, APIfilePropertyName);
                 form.Add(bodyContent, APIbodyName);
 
-                // Opens the file without a using; it stays open until the content is disposed.
+                // Opens the file without a using; it stays open until the form, which disposes
+                // its contents, is disposed after the POST.
                 stringContent = new StreamContent(new FileStream(pathFile, FileMode.Open));
                 stringContent.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data")
                 {
@@ -130,7 +131,10 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
                 // Only errors raised while building the form reach the catch below.
                 return Task.Factory.StartNew(() =>
                 {
-                    client.PostAsync(url, form).Result.EnsureSuccessStatusCode();
+                    using (form)
+                    {
+                        client.PostAsync(url, form).Result.EnsureSuccessStatusCode();
+                    }
                     return true;
                 });
             }
