@@ -118,15 +118,20 @@ namespace CustomControls
                     Rectangle r2 = new Rectangle(0, 0, r1.Width, r1.Height);
                     // The parent image is first stretched to the parent's client size so that r1
                     // picks out the pixels actually shown behind the grid.
-                    System.Drawing.Bitmap bmpHeader = new System.Drawing.Bitmap(this.Parent.ClientRectangle.Width, this.Parent.ClientRectangle.Height);
-                    System.Drawing.Graphics.FromImage(bmpHeader).DrawImage(imgJ, this.Parent.ClientRectangle);
-                    graphics.DrawImage(bmpHeader, r2, r1, System.Drawing.GraphicsUnit.Pixel);
+                    using (System.Drawing.Bitmap bmpHeader = new System.Drawing.Bitmap(this.Parent.ClientRectangle.Width, this.Parent.ClientRectangle.Height))
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmpHeader))
+                    {
+                        g.DrawImage(imgJ, this.Parent.ClientRectangle);
+                        graphics.DrawImage(bmpHeader, r2, r1, System.Drawing.GraphicsUnit.Pixel);
+                    }
                 }
                 else
                 {
-                    SolidBrush b = new SolidBrush(this.Parent.BackColor);
-                    Region myRegion = new Region(new Rectangle(0, 0, this.Width, this.Height));
-                    graphics.FillRegion(b, myRegion);
+                    using (SolidBrush b = new SolidBrush(this.Parent.BackColor))
+                    using (Region myRegion = new Region(new Rectangle(0, 0, this.Width, this.Height)))
+                    {
+                        graphics.FillRegion(b, myRegion);
+                    }
                 }
             }
 
@@ -147,7 +152,7 @@ namespace CustomControls
                 }
                 else
                 {
-                    if (control.Parent != null) this._imageCached = _getBackGroundImageFromParent(control.Parent);
+                    this._imageCached = control.Parent != null ? _getBackGroundImageFromParent(control.Parent) : null;
                 }
             }
             return this._imageCached;

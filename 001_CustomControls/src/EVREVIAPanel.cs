@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -155,13 +156,18 @@ namespace CustomControls
 
         #region "Custom Clone method cause g.clone does not exist"
         /// <summary>
-        /// Shallow copy: the clone shares every reference field with this panel, such as the font,
-        /// the icon and the event subscribers.
+        /// Shallow copy of this panel's own fields into a new panel with its own window and
+        /// controls: the clone shares every reference field with this panel, such as the font, the
+        /// icon and the event subscribers, and takes the same bounds.
         /// </summary>
         public EVREVIAPanel Clone()
         {
-            // The MemberwiseClone method creates a shallow copy.
-            return ((EVREVIAPanel)MemberwiseClone());
+            EVREVIAPanel clone = new EVREVIAPanel();
+            foreach (FieldInfo field in typeof(EVREVIAPanel).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                if (field.Name != nameof(components))
+                    field.SetValue(clone, field.GetValue(this));
+            clone.Bounds = Bounds;
+            return clone;
         }
         #endregion
 
@@ -255,8 +261,9 @@ namespace CustomControls
                 base.Top = value;
                 _modified = true;
                 // Zero counts as "not yet saved". While originaltop is 0, every assignment here
-                // becomes the new saved top, including the move made by a VERTICAL_TO_UP collapse.
-                // Outside design mode a nonzero saved value is kept, and expanding returns to it.
+                // becomes the new saved top; the move made by a VERTICAL_TO_UP collapse goes to
+                // base.Top and is not saved. Outside design mode a nonzero saved value is kept, and
+                // expanding returns to it.
                 if (DesignMode | originaltop == 0)
                 {
                     //save the position before collapsing
@@ -578,7 +585,7 @@ namespace CustomControls
 
                         {
                             Width = _headerHeight;
-                            Left = originalleft + originalwidth - _headerHeight;
+                            base.Left = originalleft + originalwidth - _headerHeight;
 
                         }
                         else
@@ -612,7 +619,7 @@ namespace CustomControls
                             Height = _headerHeight;
                             // Keeps the bottom edge fixed. originaltop 50, originalheight 100 and
                             // a header of 20 give Top 130, so the bottom stays at 150.
-                            Top = originaltop + originalheight - _headerHeight;
+                            base.Top = originaltop + originalheight - _headerHeight;
 
                         }
                         else
@@ -759,7 +766,7 @@ namespace CustomControls
                     {
                         if (headerSolid)
                         {
-                            Rectangle r1 = new Rectangle(_headerHeight, 0, x, checked(Height - 2));
+                            Rectangle r1 = new Rectangle(0, 0, x, checked(Height - 2));
                             using (Brush brush1 = new LinearGradientBrush(r1, _headerColor1, _headerColor2, LinearGradientMode.Vertical))
                             {
                                 graphics.FillRectangle(brush1, r1);
@@ -831,9 +838,10 @@ namespace CustomControls
                             break;
                         case COLLAPSE_METHOD.HORIZONTAL_TO_RIGHT:
                             tLetras.FormatFlags = StringFormatFlags.DirectionVertical;
-                            // Header 20 and text height 16 give 20 - 8 = 12; when an icon is set,
-                            // the icon width is added.
-                            coordX = checked((int)Math.Round((double)(_headerHeight - textSize.Height / 2)));
+                            // Centres the rotated text in the left-hand header strip: header 20 and
+                            // text height 16 give (20 - 16) / 2 = 2; when an icon is set, the icon
+                            // width is added.
+                            coordX = checked((int)Math.Round((double)((_headerHeight - textSize.Height) / 2.0)));
                             if (!(Information.IsNothing(_icon))) coordX = checked(coordX + _icon.Width);
                             coordY = 1 + My.Resources.Resources.navigate_down2.Height;//alto de la imagen
                             break;
@@ -846,6 +854,7 @@ namespace CustomControls
                     }
 
                     graphics.DrawString(_headerText, _headerFont, textBrush, coordX, coordY, tLetras);
+                    tLetras.Dispose();
                 }
             }
         }
@@ -858,10 +867,12 @@ namespace CustomControls
                 // 2. A taller icon gets a negative y and is clipped.
                 Point p = new Point(1, checked((int)Math.Round((_headerHeight - _icon.Height) / 2.0)));
                 // The icon is copied so that MakeTransparent leaves the caller's Image unchanged.
-                // A new copy is made on every paint.
-                Bitmap z = new Bitmap(_icon);
-                z.MakeTransparent(_iconTransparentColor);
-                graphics.DrawImage(z, p);
+                // A new copy is made on every paint and disposed after drawing.
+                using (Bitmap z = new Bitmap(_icon))
+                {
+                    z.MakeTransparent(_iconTransparentColor);
+                    graphics.DrawImage(z, p);
+                }
             }
         }
 

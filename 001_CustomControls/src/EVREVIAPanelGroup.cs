@@ -3,6 +3,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -157,7 +158,8 @@ namespace CustomControls
             set
             {
                 Controls.Clear();
-                foreach (EVREVIAPanel p in pannels)
+                // The panels are copied first, because adding one here takes it out of value.
+                foreach (EVREVIAPanel p in value.Cast<EVREVIAPanel>().ToArray())
                 {
                     Controls.Add(p);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CustomControls;
@@ -57,10 +58,12 @@ namespace Backend.Tests
         [InlineData(Method.VERTICAL_TO_UP, 100, 130, 200, 20, 100, 50, 200, 101)]
         [InlineData(Method.HORIZONTAL_TO_LEFT, 280, 50, 20, 100, 100, 50, 201, 100)]
         [InlineData(Method.HORIZONTAL_TO_RIGHT, 100, 50, 20, 100, 100, 50, 201, 100)]
+        [InlineData(Method.VERTICAL_TO_UP, 0, 80, 200, 20, 0, 0, 200, 101, 0, 0)]
+        [InlineData(Method.HORIZONTAL_TO_LEFT, 180, 0, 20, 100, 0, 0, 201, 100, 0, 0)]
         public void ClickOnTheArrow_CollapsesAndExpands_KeepingTheFixedEdge(Method method,
-            int cLeft, int cTop, int cWidth, int cHeight, int eLeft, int eTop, int eWidth, int eHeight)
+            int cLeft, int cTop, int cWidth, int cHeight, int eLeft, int eTop, int eWidth, int eHeight, int left = 100, int top = 50)
         {
-            EVREVIAPanel panel = NewPanel(form, method, 100, 50, 200, 100);
+            EVREVIAPanel panel = NewPanel(form, method, left, top, 200, 100);
             List<string> raised = new List<string>();
             panel.OnCollapse += () => raised.Add("collapse");
             panel.OnCollapseWS += p => raised.Add("collapseWS " + (p == panel));
@@ -80,6 +83,17 @@ namespace Backend.Tests
             Assert.Equal(new Rectangle(eLeft, eTop, eWidth, eHeight), panel.Bounds);
             Assert.True(child.Visible);
             Assert.Equal(new[] { "collapse", "collapseWS True", "expand", "expandWS True" }, raised);
+        }
+
+        [Fact]
+        public void Clone_KeepsTheSettings_WithItsOwnWindow()
+        {
+            EVREVIAPanel panel = NewPanel(form, Method.VERTICAL_TO_UP, 10, 20, 200, 100);
+            panel.headerText = "Datos";
+            EVREVIAPanel clone = panel.Clone();
+            Assert.Equal("Datos", clone.headerText);
+            Assert.Equal(panel.Bounds, clone.Bounds);
+            Assert.NotEqual(panel.Handle, clone.Handle);
         }
 
         [Theory]
@@ -139,6 +153,10 @@ namespace Backend.Tests
             last.Top = 300;
             group.SetHeight(450);
             Assert.Equal(25, last.Top);
+
+            EVREVIAPanelGroup other = new EVREVIAPanelGroup();
+            other.pannels = group.pannels;
+            Assert.Equal(new Control[] { first, hidden, last }, other.pannels.Cast<Control>());
         }
 
         [Fact]
