@@ -224,7 +224,7 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>The mails in this folder.</summary>
         public List<MailItem> Items { get; } = new List<MailItem>();
 
-        internal Store Store => store;
+        public Store Store => store;
     }
 
     public class Folders : _Folders

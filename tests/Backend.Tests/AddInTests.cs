@@ -216,6 +216,9 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Avisos", "Gestionados" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.Equal(@"\\buzon@fincas.test\Inbox\Avisos", tree.Nodes[0].Nodes[0].Tag);
             Assert.False(OutlookFolderService.SetFoldersInTreeView(tree, "nadie@fincas.test"));
+            session.AddAccount("otra@fincas.test", session.AddStore("otra@fincas.test", false));
+            Assert.True(OutlookFolderService.SetFoldersInTreeView(tree, "otra@fincas.test"));
+            Assert.Equal(new[] { "Inbox", "Outbox" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
 
             Assert.Equal("Avisos", OutlookFolderService.GetFolder(@"\\buzon@fincas.test\Inbox\Avisos").Name);
             Assert.Null(OutlookFolderService.GetFolder(@"\\buzon@fincas.test\Inbox\No existe"));

@@ -78,10 +78,9 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
        */
         public static bool SetFoldersInTreeView(System.Windows.Forms.TreeView treeViewFolders, string accountAddress, OlAccountType accountType = OlAccountType.olExchange) {
 
-            // Rebuilds the exclusion list first because CheckValidFolder reads the static
-            // foldersToCheck on every call.
+            // Rebuilds the exclusion list from the shown folder's store before the walk because
+            // CheckValidFolder reads the static foldersToCheck on every call.
             try {
-                GetFolderToExclude(accountType);
                 treeViewFolders.Nodes.Clear();
 
                 _Application application = new Microsoft.Office.Interop.Outlook.Application();
@@ -97,6 +96,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
                     Logger.WriteLog("OutlookFolderService: SetFoldersInTreeView: Folder by Account", accountAddress);
                     folder = GetFoldersByACcount(accountAddress);
                 }
+                GetFolderToExclude(accountType, folder.Store);
 
 
                 // Top-level folders are added in store order, not sorted; only their descendants
@@ -133,10 +133,9 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
                 System.Windows.Forms.TreeNode childNode = new System.Windows.Forms.TreeNode(childFolder.Name);
                 childNode.Tag = childFolder.FullFolderPath;
                 GetFolders(childFolder.Folder, childNode, accountType);
-                // The check is on the parent folder, not the child, so every child of a valid mail
-                // folder is added, including children that would fail the check themselves.
-                if (folder.DefaultItemType == Microsoft.Office.Interop.Outlook.OlItemType.olMailItem) {
-                    if (CheckValidFolder(folder, accountType)) {
+                // Each child is checked itself, so only valid mail folders are added.
+                if (childFolder.Folder.DefaultItemType == Microsoft.Office.Interop.Outlook.OlItemType.olMailItem) {
+                    if (CheckValidFolder(childFolder.Folder, accountType)) {
                         node.Nodes.Add(childNode);
                     }
                 }
@@ -212,11 +211,11 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
        * 
        * @return string folderPath
        */
-        public static string CheckFolderException(Microsoft.Office.Interop.Outlook._Application application, OlDefaultFolders folder) {
-            // Stores lacking this default folder throw; the empty string marks that case and is
-            // stripped later.
+        public static string CheckFolderException(Microsoft.Office.Interop.Outlook._Application application, OlDefaultFolders folder, Store store = null) {
+            // Reads the given store, else the default one. Stores lacking this default folder
+            // throw; the empty string marks that case and is stripped later.
             try {
-                return application.Session.DefaultStore.GetDefaultFolder(folder).FolderPath;
+                return (store ?? application.Session.DefaultStore).GetDefaultFolder(folder).FolderPath;
             } catch (System.Exception) { return ""; }
         }
 
@@ -266,20 +265,20 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
        * Get folders to exclude
        * 
        */
-        private static void GetFolderToExclude(OlAccountType accountType = OlAccountType.olExchange) {
+        private static void GetFolderToExclude(OlAccountType accountType = OlAccountType.olExchange, Store store = null) {
             // Exchange accounts additionally exclude Conflicts and Local Failures.
             foldersToCheck = new List<string>();
             _Application application = new Microsoft.Office.Interop.Outlook.Application();
             if (accountType == OlAccountType.olExchange) {
-                foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderConflicts));
-                foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderLocalFailures));
+                foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderConflicts, store));
+                foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderLocalFailures, store));
             }
-            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderDeletedItems));
-            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderSentMail));
-            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderDrafts));
-            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderJunk));
-            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderRssFeeds));
-            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderTasks));
+            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderDeletedItems, store));
+            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderSentMail, store));
+            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderDrafts, store));
+            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderJunk, store));
+            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderRssFeeds, store));
+            foldersToCheck.Add(CheckFolderException(application, OlDefaultFolders.olFolderTasks, store));
             // Drops entries for folders the default store lacks so an empty path never matches.
             foldersToCheck.RemoveAll(x => x == "");
         }

@@ -62,6 +62,11 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 					}
 				}
 			}
+			// The uncompressed copy is removed once the .gz file holds it.
+			if (File.Exists(fileInfo.FullName + ".gz"))
+			{
+				fileInfo.Delete();
+			}
 			return fileInfo.FullName + ".gz";
 		}
 
@@ -117,7 +122,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 							ReceiptAddressList.Add(item.AddressEntry.GetExchangeUser().PrimarySmtpAddress);
 						}
 					}
-					Logger.WriteLog(this, "ReceiptAddressList: " + ReceiptAddressList.ToString());
+					Logger.WriteLog(this, "ReceiptAddressList: " + string.Join(", ", ReceiptAddressList));
 				}
 				catch (System.Exception ex)
 				{
@@ -152,7 +157,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 				_messageIdList = (from s in _messageIdList
 					where !string.IsNullOrWhiteSpace(s)
 					select s).Distinct().ToList();
-				Logger.WriteLog(this, "_messageIdList: " + _messageIdList.ToString());
+				Logger.WriteLog(this, "_messageIdList: " + string.Join(", ", _messageIdList));
 				Logger.WriteLog(this, "FIN CONSTRUCTOR MAILHELPER");
 			}
 			catch (System.Exception ex2)
