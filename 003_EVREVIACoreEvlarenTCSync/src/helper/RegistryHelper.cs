@@ -100,7 +100,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
                 if (appKeyCurrent == null)
                 {
                     RegistryKey appParent = GetParent(System.Windows.Forms.Application.UserAppDataRegistry);
-                    // Sorting is by version, so "10.0" comes after "9.0"; other names go last.
+                    // Sorting is by version, newest first, so "10.0" comes before "9.0"; other names go last.
                     String[] keys = appParent.GetSubKeyNames().ToArray().OrderByDescending(x => System.Version.TryParse(x, out System.Version v) ? v : null).ToArray();
 
                     foreach (String key in keys)
