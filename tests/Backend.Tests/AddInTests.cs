@@ -222,9 +222,9 @@ namespace Backend.Tests
 
             Assert.Equal("Avisos", OutlookFolderService.GetFolder(@"\\buzon@fincas.test\Inbox\Avisos").Name);
             Assert.Null(OutlookFolderService.GetFolder(@"\\buzon@fincas.test\Inbox\No existe"));
-            Assert.False(OutlookFolderService.FolderExits("Nueva"));
+            Assert.False(OutlookFolderService.FolderExists("Nueva"));
             Assert.Equal(OutlookFolderService.GetMAPIFolder("Nueva").EntryID, OutlookFolderService.GetMAPIFolder("Nueva").EntryID);
-            Assert.True(OutlookFolderService.FolderExits("Nueva"));
+            Assert.True(OutlookFolderService.FolderExists("Nueva"));
 
             Assert.Equal("Inbox", OutlookFolderService.GetCurrentFolder());
             Assert.False(OutlookFolderService.IsFolderSent());

@@ -147,8 +147,8 @@ namespace helpers
         {
             int start = value.Name.IndexOf('\\');
             int end = value.Name.LastIndexOf('\\');
-            string len = value.Name.Substring(start + 1, end - start);
-            var key = Registry.CurrentUser.OpenSubKey(len);
+            string parentPath = value.Name.Substring(start + 1, end - start);
+            var key = Registry.CurrentUser.OpenSubKey(parentPath);
             if (key != null)
             {
                 return key;

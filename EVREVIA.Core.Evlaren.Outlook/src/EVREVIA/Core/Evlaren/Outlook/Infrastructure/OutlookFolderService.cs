@@ -49,7 +49,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
        * 
        * @return Folder
        */
-        public static Microsoft.Office.Interop.Outlook.Folder GetFoldersByACcount(string accountAddress) {
+        public static Microsoft.Office.Interop.Outlook.Folder GetFoldersByAccount(string accountAddress) {
             // Any failure, including an address that matches no account, is logged and yields
             // null.
             try {
@@ -63,7 +63,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
                     }
                 } return accountByAdress.DeliveryStore.GetDefaultFolder(OlDefaultFolders.olFolderInbox).Parent;
             } catch (System.Exception ex) {
-                Logger.WriteLog("***EXCEPTION*** OutlookFolderService: GetFoldersByACcount", ex.ToString());
+                Logger.WriteLog("***EXCEPTION*** OutlookFolderService: GetFoldersByAccount", ex.ToString());
                 return null;
             }
 
@@ -94,7 +94,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
                     folder = application.Session.DefaultStore.GetDefaultFolder(OlDefaultFolders.olFolderInbox).Parent;
                 } else {
                     Logger.WriteLog("OutlookFolderService: SetFoldersInTreeView: Folder by Account", accountAddress);
-                    folder = GetFoldersByACcount(accountAddress);
+                    folder = GetFoldersByAccount(accountAddress);
                 }
                 GetFolderToExclude(accountType, folder.Store);
 
@@ -128,7 +128,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
        */
         public static void GetFolders(Microsoft.Office.Interop.Outlook.Folder folder, System.Windows.Forms.TreeNode node, OlAccountType accountType = OlAccountType.olExchange) {
 
-            List<OrderFolder> folders = GetFoldersShorted(folder.Folders);
+            List<OrderFolder> folders = GetFoldersSorted(folder.Folders);
             foreach (OrderFolder childFolder in folders) {
                 System.Windows.Forms.TreeNode childNode = new System.Windows.Forms.TreeNode(childFolder.Name);
                 childNode.Tag = childFolder.FullFolderPath;
@@ -147,7 +147,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
         /// Snapshots the collection into a list sorted by Name with a culture-sensitive
         /// ordinal-free comparison; a null Name would throw.
         /// </summary>
-        private static List<OrderFolder> GetFoldersShorted(Microsoft.Office.Interop.Outlook.Folders folders) {
+        private static List<OrderFolder> GetFoldersSorted(Microsoft.Office.Interop.Outlook.Folders folders) {
 
             List<OrderFolder> orderFolders = new List<OrderFolder>();
 
@@ -174,7 +174,6 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
             try {
                 bool result = true;
                 if (folder.DefaultItemType == Microsoft.Office.Interop.Outlook.OlItemType.olMailItem) {
-                    string aa = folder.Name;
                     // foldersToCheck must already be filled by GetFolderToExclude; if it is still
                     // null the exception is caught and the folder is rejected.
                     foreach (string path in foldersToCheck) {
@@ -290,7 +289,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure {
       * 
       * @return bool
       */
-        public static bool FolderExits(string nameFolder) {
+        public static bool FolderExists(string nameFolder) {
             _Application application = new Microsoft.Office.Interop.Outlook.Application();
             Microsoft.Office.Interop.Outlook.Folders folder = application.Session.DefaultStore.GetDefaultFolder(OlDefaultFolders.olFolderInbox).Folders;
 

@@ -97,18 +97,17 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 		/// </summary>
 		private int getFirstId()
 		{
-			bool flag = false;
+			bool found = false;
 			int idProccess = 0;
-			while (!flag)
+			while (!found)
 			{
 				if (getCurrentProcessList().FindIndex((DTQueue i) => i.idProcessExecution == idProccess) >= 0)
 				{
-					int num = idProccess;
-					idProccess = num + 1;
+					idProccess++;
 				}
 				else
 				{
-					flag = true;
+					found = true;
 				}
 			}
 			return idProccess;

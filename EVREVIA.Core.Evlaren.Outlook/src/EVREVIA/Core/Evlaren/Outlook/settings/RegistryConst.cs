@@ -14,7 +14,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.settings
         public const string REPLY_MAIL = "replyEmail";
         public const string POST_ACTION = "postAction";
         public const string ENVIRONMENT = "environment";
-        public const string URL_ENVIRONTMENT = "urlEnvironment";
+        public const string URL_ENVIRONMENT = "urlEnvironment";
         public const string USER = "user";
         public const string PASS = "pass";
         public const string LICENCE_ID = "idLicencia";
