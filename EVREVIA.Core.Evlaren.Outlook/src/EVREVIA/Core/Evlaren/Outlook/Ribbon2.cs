@@ -6,6 +6,7 @@ using System.Reflection;
 using Microsoft.Office.Core;
 using Microsoft.Office.Tools.Ribbon;
 using EVREVIA.Core.Evlaren.Outlook.Properties;
+using EVREVIA.Core.Evlaren.Outlook.settings;
 using Office = Microsoft.Office.Core;
 
 using EVREVIA.Core.Evlaren.Outlook.utils;
@@ -47,7 +48,7 @@ namespace EVREVIA.Core.Evlaren.Outlook
             {
                 Logger.WriteLog(this, string.Format("For CustomTaskPanes: {0}: {1}", item.Title, item.Visible));
                 item.Visible = !item.Visible;
-                global::helpers.RegistryHelper.SaveSetting("gtd", "visiblePannel", item.Visible ? "1" : "0");
+                global::helpers.RegistryHelper.SaveSetting(RegistryConst.NAME_REGISTRY_KEY, RegistryConst.VISIBLE_PANNEL, item.Visible ? "1" : "0");
             }
         }
         #endregion

@@ -1,4 +1,5 @@
 using EVREVIA.Core.Evlaren.Outlook.helpers;
+using EVREVIA.Core.Evlaren.Outlook.settings;
 using EVREVIA.Core.Evlaren.Outlook.utils;
 using Microsoft.Office.Interop.Outlook;
 using EVREVIA.Core.Evlaren.TCSync.Inbox;
@@ -23,7 +24,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure
             try
             {
                 Logger.WriteLog(this, "Create: Creamos el objeto Mail ");
-                EVREVIA.Core.Evlaren.Outlook.helpers.MailHelper m = new EVREVIA.Core.Evlaren.Outlook.helpers.MailHelper(mailItem);
+                MailHelper m = new MailHelper(mailItem);
 
                
 
@@ -46,7 +47,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure
                     MessageId = m.MessageId
                 };
 
-                string saveEmail = RegistryHelper.GetSetting("gtd", "saveEmail", "1");
+                string saveEmail = RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, RegistryConst.SAVE_EMAIL, RegistryConst.DEFAULT_SAVE_EMAIL);
                 string fileName = "";
                 // With saving disabled, no file is written, the attachment entry is removed and an
                 // empty file name is passed on.
@@ -112,18 +113,17 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure
             {
                 try
                 {
-                    string postAction = RegistryHelper.GetSetting("gtd", "postAction", "");
-                    if (postAction == "delete")
+                    string postAction = RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, RegistryConst.POST_ACTION, "");
+                    if (postAction == RegistryConst.DELETE)
                     {
                         mailItem.Delete();
                     }
-                    if (postAction == "moveToFolder")
+                    if (postAction == RegistryConst.MOVE_TO_FOLDER)
                     {
                         // The target folder is looked up by the sending account's address; a path
                         // GetFolder cannot resolve yields null and Move then fails, which returns
                         // false.
                         string folderId = RegistryFolderService.GetSelectedFolderByAccountAddress(mailItem.SendUsingAccount.SmtpAddress);
-                        Microsoft.Office.Interop.Outlook._Application application = new Microsoft.Office.Interop.Outlook.Application();
                         MAPIFolder folder = OutlookFolderService.GetFolder(folderId);
                         mailItem.Move(folder);
                     }

@@ -1,7 +1,9 @@
 using EVREVIA.Core.Evlaren.Outlook.helpers;
+using EVREVIA.Core.Evlaren.Outlook.settings;
 using EVREVIA.Core.Evlaren.Outlook.utils;
 using Microsoft.Office.Interop.Outlook;
 using EVREVIA.Core.Evlaren.TCSync;
+using EVREVIA.Core.Evlaren.TCSync.Common;
 using EVREVIA.Core.Evlaren.TCSync.ControlPanel;
 using EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model;
 using helpers;
@@ -26,7 +28,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure
             try
             {
                 mailService.GetMailData(selectedItem);
-                if (RegistryHelper.GetSetting("gtd", "saveEmail", "1") == "1")
+                if (RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, RegistryConst.SAVE_EMAIL, RegistryConst.DEFAULT_SAVE_EMAIL) == "1")
                 {
                     // Blocks on Result, so saving to disk completes before upload.
                     Task<string> fileName = mailService.GetFileName(selectedItem);
@@ -44,7 +46,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure
                         // which end up in the file name.
                         string fecha = DateTime.Now.ToShortDateString() + "_" + new Random().Next(100000).ToString();
                         docFile.txNombre = "emailAdjunto_" + textPart + "_" + fecha + ".msg";
-                        docFile.idTipoDocumento = 61;
+                        docFile.idTipoDocumento = (int)Constantes.TIPO_DE_DOCUMENTO.INCIDENCIA;
                         docFile.txTipoContenido = "";
                       
 
@@ -86,9 +88,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Infrastructure
         }
         private string convert64(string filename)
         {
-            Byte[] bytes = File.ReadAllBytes(filename);
-            String file = Convert.ToBase64String(bytes);
-            return file; 
+            return Convert.ToBase64String(File.ReadAllBytes(filename));
         }
 
 

@@ -8,7 +8,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.Properties
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.0.0.0")]
 	internal sealed class Settings : ApplicationSettingsBase
 	{
-		private static Settings defaultInstance = (Settings)(object)SettingsBase.Synchronized((SettingsBase)new Settings());
+		private static Settings defaultInstance = (Settings)Synchronized(new Settings());
 
 		public static Settings Default => defaultInstance;
 

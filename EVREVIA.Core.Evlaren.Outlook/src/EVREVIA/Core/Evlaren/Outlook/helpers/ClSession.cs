@@ -24,7 +24,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 
 		public static bool addReplyToGestion { get; set; }
 
-		public static string connectionType { get; set; } = EVREVIA.Core.Evlaren.TCSync.Common.Constantes.CONEXION_GESFINCAS;
+		public static string connectionType { get; set; } = Constantes.CONEXION_GESFINCAS;
 
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using EVREVIA.Core.Evlaren.Outlook.settings;
 using helpers;
 
 namespace EVREVIA.Core.Evlaren.Outlook.helpers
@@ -10,7 +11,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 		/// </summary>
 		public static string getEnvironmentTC()
 		{
-			return RegistryHelper.GetSetting("gtd", "urlEnvironment", "https://integration.community-portal.example/");
+			return RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, RegistryConst.URL_ENVIRONMENT, "https://integration.community-portal.example/");
 		}
 	}
 }

@@ -55,9 +55,9 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 				{
 					using (FileStream destination = File.Create(fileInfo.FullName + ".gz"))
 					{
-						using (GZipStream destination2 = new GZipStream(destination, CompressionMode.Compress))
+						using (GZipStream gzipStream = new GZipStream(destination, CompressionMode.Compress))
 						{
-							fileStream.CopyTo(destination2);
+							fileStream.CopyTo(gzipStream);
 						}
 					}
 				}
@@ -135,15 +135,13 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 					_receiptAddressList.Add(_receiptAdress);
 				}
 
-                string prop_interne_message_id = "http://schemas.microsoft.com/mapi/proptag/0x1035001F";
-                _messageId = mailItem.PropertyAccessor.GetProperty(prop_interne_message_id);
+                _messageId = mailItem.PropertyAccessor.GetProperty(OutlookSchema.PR_INTERNET_MESSAGE_ID);
                 Logger.WriteLog(this, "PR_INTERNET_MESSAGE_ID: " + _messageId);
-                string prop_internet_references_id = "http://schemas.microsoft.com/mapi/proptag/0x1039001F";
                 string text = "";
                 try
                 {
                     // The first mail of a thread has no References, so the item lacks the property.
-                    text = mailItem.PropertyAccessor.GetProperty(prop_internet_references_id);
+                    text = mailItem.PropertyAccessor.GetProperty(OutlookSchema.PR_INTERNET_REFERENCES_ID);
                     Logger.WriteLog(this, "PR_INTERNET_REFERENCES_ID: " + text);
                 }
                 catch (System.Exception ex)

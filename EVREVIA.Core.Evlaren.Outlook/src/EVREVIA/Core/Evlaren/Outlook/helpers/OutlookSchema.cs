@@ -3,7 +3,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 	public static class OutlookSchema
 	{
         /// <summary>
-        /// Message-ID header of the message itself; MailHelper uses the same value.
+        /// Message-ID header of the message itself; MailHelper reads it.
         /// </summary>
         public const string PR_INTERNET_MESSAGE_ID = "http://schemas.microsoft.com/mapi/proptag/0x1035001F";
 

@@ -1,3 +1,4 @@
+using EVREVIA.Core.Evlaren.Outlook.settings;
 using EVREVIA.Core.Evlaren.TCSync.helper;
 using System;
 using System.IO;
@@ -49,7 +50,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.utils
         /// </summary>
         public static void WriteLog(string origin, string message)
         {
-            if (RegistryHelper.GetSetting("gtd", "saveLogs", "0") == "1")
+            if (RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, RegistryConst.SAVE_LOGS, "0") == "1")
             {
                 StartLogger();
             }
