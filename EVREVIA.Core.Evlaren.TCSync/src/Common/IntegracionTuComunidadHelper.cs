@@ -59,11 +59,10 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                     entrada = ClJson.Serialize(request);
                 }
             }
-            Task<String> t = Task.Factory.StartNew(() =>
+            return Task.Factory.StartNew(() =>
             {
                 return _EjecutarServicioJsonFromStringAbs(token, ObtenerBaseUrl() + extUrl, entrada, method, null, timeout);
             });
-            return t;
         }
 
         public static string EjecutarServicio(string token, string extUrl, string request, string method, int timeout = 50000)
@@ -133,15 +132,15 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 httpWebRequest.Method = method;
 
                 UTF8Encoding encoding = new UTF8Encoding();
-                Byte[] byte1 = encoding.GetBytes(entrada);
+                Byte[] bytes = encoding.GetBytes(entrada);
                 httpWebRequest.ContentType = "application/json; charset=UTF-8";
                 // Body and length are written only for non-empty payloads, so a GET with no
                 // request never opens a request stream.
-                if (byte1.Length > 0)
+                if (bytes.Length > 0)
                 {
-                    httpWebRequest.ContentLength = byte1.Length;
+                    httpWebRequest.ContentLength = bytes.Length;
                     Stream newStream = httpWebRequest.GetRequestStream();
-                    newStream.Write(byte1, 0, byte1.Length);
+                    newStream.Write(bytes, 0, bytes.Length);
                     newStream.Close();
                 }
                 using (HttpWebResponse respuestaTC = (HttpWebResponse)httpWebRequest.GetResponse())
@@ -215,13 +214,13 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 httpWebRequest.Method = method;
 
                 UTF8Encoding encoding = new UTF8Encoding();
-                Byte[] byte1 = encoding.GetBytes(entrada);
+                Byte[] bytes = encoding.GetBytes(entrada);
                 httpWebRequest.ContentType = "application/json";
-                if (byte1.Length > 0)
+                if (bytes.Length > 0)
                 {
-                    httpWebRequest.ContentLength = byte1.Length;
+                    httpWebRequest.ContentLength = bytes.Length;
                     Stream newStream = httpWebRequest.GetRequestStream();
-                    newStream.Write(byte1, 0, byte1.Length);
+                    newStream.Write(bytes, 0, bytes.Length);
                     newStream.Close();
                 }
 
@@ -264,13 +263,13 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
                 httpWebRequest.Method = method;
 
                 UTF8Encoding encoding = new UTF8Encoding();
-                Byte[] byte1 = encoding.GetBytes(entrada);
+                Byte[] bytes = encoding.GetBytes(entrada);
                 httpWebRequest.ContentType = "application/json";
-                if (byte1.Length > 0)
+                if (bytes.Length > 0)
                 {
-                    httpWebRequest.ContentLength = byte1.Length;
+                    httpWebRequest.ContentLength = bytes.Length;
                     Stream newStream = httpWebRequest.GetRequestStream();
-                    newStream.Write(byte1, 0, byte1.Length);
+                    newStream.Write(bytes, 0, bytes.Length);
                     newStream.Close();
                 }
                 using (HttpWebResponse respuestaTC = (HttpWebResponse)httpWebRequest.GetResponse())

@@ -11,8 +11,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
         /// </summary>
         private static String FormRegKey(String sSect)
         {
-            String sSection = sSect;
-            return (sSection);
+            return sSect;
         }
 
         #region Interfaces publicas: SET & GET
@@ -65,16 +64,16 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
             if (appKey != null)
             {
                 // When the section exists but the value does not, GetValue returns Default.
-                Object oSetting2 = appKey.GetValue(Key, Default);
+                Object oSetting = appKey.GetValue(Key, Default);
 
                 appKey.Close();
-                if (oSetting2 != null)
+                if (oSetting != null)
                 {
-                    if (!(oSetting2 is String))
+                    if (!(oSetting is String))
                     {
                         return null;
                     }
-                    return (String)oSetting2;
+                    return (String)oSetting;
                 }
                 else
                 {
@@ -144,10 +143,10 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
 
             // For "HKEY_CURRENT_USER\A\B\1.0" this gives "A\B\", including the trailing backslash.
             String parent = value.Name.Substring(index + 1, index2 - index);
-            RegistryKey kk = Registry.CurrentUser.OpenSubKey(parent);
+            RegistryKey parentKey = Registry.CurrentUser.OpenSubKey(parent);
             
-            if (kk != null) {
-                return kk;
+            if (parentKey != null) {
+                return parentKey;
             }
             else
             {

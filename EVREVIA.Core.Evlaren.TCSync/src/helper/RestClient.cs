@@ -24,12 +24,12 @@ namespace EVREVIA.Core.Evlaren.TCSync.helper
         }
 
         /// <summary>
-        /// When useatuhtc is true, the session token is added as the Authorization header.
+        /// When useAuthTC is true, the session token is added as the Authorization header.
         /// </summary>
-        public RestClient(String url, bool useatuhtc = true)
+        public RestClient(String url, bool useAuthTC = true)
         {
             this.url = url;
-            if (useatuhtc) {
+            if (useAuthTC) {
                 setAuthorizationHeader();
             }            
         }
