@@ -27,11 +27,11 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
 
                 // Branch order matters: contact types 4 and 19 take precedence over
                 // searchByProperty, so the flag is ignored for those types.
-                if (contactType == 4)
+                if (contactType == (int)Constantes.TIPO_DE_CONTACTO.TIPO_ENTIDAD_PROVEEDOR)
                 {
                     request.idProveedor = idEntity;
                 }
-                else if (contactType == 19)
+                else if (contactType == (int)Constantes.TIPO_DE_CONTACTO.TIPO_ENTIDAD_INQUILINO)
                 {
                     // Contact type 19 always searches by a single property, even when idEntity is
                     // empty.
@@ -69,9 +69,6 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
                 request.pagination.count = Constantes.NUM_MAX_ISSUE_ROWS;
                 request.pagination.size = 0;
 
-                var jSonR = JsonConvert.SerializeObject(request);
-
-                // The request object itself is passed, not the serialized string above.
                 string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.getIssuesListTC, request, Constantes.METHOD_POST,50000);
                 GetIssueListResponse respose = GetIssueListResponse.FromJson(resp);
                 return respose;
@@ -143,8 +140,6 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
             request.pagination.page = page;
             request.pagination.count = Constantes.NUM_MAX_ISSUE_ROWS;
             request.pagination.size = 0;
-
-            var jSonR = JsonConvert.SerializeObject(request);
 
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.getIssuesListByMessageIdTC, request, Constantes.METHOD_POST,50000);
 

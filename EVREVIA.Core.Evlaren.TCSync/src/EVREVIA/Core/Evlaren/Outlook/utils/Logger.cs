@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using EVREVIA.Core.Evlaren.TCSync.Const;
 using EVREVIA.Core.Evlaren.TCSync.helper;
 
 namespace EVREVIA.Core.Evlaren.Outlook.utils
@@ -58,7 +59,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.utils
         {
             // Logging is on only when the registry setting is exactly "1"; with any other value,
             // writes still go to a file that is already open.
-            if (RegistryHelper.GetSetting("gtd", "saveLogs", "0") == "1")
+            if (RegistryHelper.GetSetting(RegistryConst.NAME_REGISTRY_KEY, RegistryConst.SAVE_LOGS, "0") == "1")
             {
                 StartLogger();
             }
