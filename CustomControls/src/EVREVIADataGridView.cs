@@ -106,10 +106,10 @@ namespace CustomControls
 
             base.PaintBackground(graphics, clipBounds, gridBounds);
 
-            System.Drawing.Image imgJ = this._getBackGroundImageFromParent(this.Parent);
+            System.Drawing.Image parentImage = this._getBackGroundImageFromParent(this.Parent);
             if (this._transparentBackground)
             {
-                if (imgJ != null)
+                if (parentImage != null)
                 {
                     // r1 is the grid's area in parent client coordinates and r2 the same size at
                     // the grid's origin; a grid at (20,30) sized 200x100 copies parent pixels
@@ -118,11 +118,11 @@ namespace CustomControls
                     Rectangle r2 = new Rectangle(0, 0, r1.Width, r1.Height);
                     // The parent image is first stretched to the parent's client size so that r1
                     // picks out the pixels actually shown behind the grid.
-                    using (System.Drawing.Bitmap bmpHeader = new System.Drawing.Bitmap(this.Parent.ClientRectangle.Width, this.Parent.ClientRectangle.Height))
-                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmpHeader))
+                    using (System.Drawing.Bitmap parentBitmap = new System.Drawing.Bitmap(this.Parent.ClientRectangle.Width, this.Parent.ClientRectangle.Height))
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(parentBitmap))
                     {
-                        g.DrawImage(imgJ, this.Parent.ClientRectangle);
-                        graphics.DrawImage(bmpHeader, r2, r1, System.Drawing.GraphicsUnit.Pixel);
+                        g.DrawImage(parentImage, this.Parent.ClientRectangle);
+                        graphics.DrawImage(parentBitmap, r2, r1, System.Drawing.GraphicsUnit.Pixel);
                     }
                 }
                 else

@@ -69,7 +69,7 @@ namespace CustomControls
         /// Hit rectangle of the collapse arrow, filled in only when the arrow is painted. Until
         /// then it is empty and OnMouseDown ignores every click.
         /// </summary>
-        private RectangleF _tabTextArea;
+        private RectangleF _collapseArrowArea;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private OnCollapseEventHandler OnCollapseEvent;
@@ -721,13 +721,12 @@ namespace CustomControls
         private void DrawHeader(Graphics graphics)
         {
 
-            int x;
-            // x is the thickness of the solid header band, which is the full header height when
-            // headerSolid is on.
+            int bandThickness;
+            // The solid header band is the full header height when headerSolid is on.
             if (headerSolid)
-            { x = _headerHeight; }
+            { bandThickness = _headerHeight; }
             else
-            { x = 3; };
+            { bandThickness = 3; };
 
             switch (_collapseMethod)
             {
@@ -741,11 +740,11 @@ namespace CustomControls
                                 // In HORIZONTAL_TO_LEFT the collapsed panel is just the header
                                 // strip, so the band starts at 0. When expanded, it sits in the
                                 // rightmost header-wide strip of the saved width.
-                                r1 = checked(new Rectangle(0, 0, x, Height - 2));
+                                r1 = checked(new Rectangle(0, 0, bandThickness, Height - 2));
                             }
                             else
                             {
-                                r1 = checked(new Rectangle(this.originalwidth - _headerHeight, 0, x, Height - 2));
+                                r1 = checked(new Rectangle(this.originalwidth - _headerHeight, 0, bandThickness, Height - 2));
                             }
                             using (Brush brush1 = new LinearGradientBrush(r1, _headerColor1, _headerColor2, LinearGradientMode.Vertical))
                             {
@@ -766,7 +765,7 @@ namespace CustomControls
                     {
                         if (headerSolid)
                         {
-                            Rectangle r1 = new Rectangle(0, 0, x, checked(Height - 2));
+                            Rectangle r1 = new Rectangle(0, 0, bandThickness, checked(Height - 2));
                             using (Brush brush1 = new LinearGradientBrush(r1, _headerColor1, _headerColor2, LinearGradientMode.Vertical))
                             {
                                 graphics.FillRectangle(brush1, r1);
@@ -785,7 +784,7 @@ namespace CustomControls
                     {
                         if (headerSolid)
                         {
-                            Rectangle r1 = new Rectangle(0, 0, Width, x);
+                            Rectangle r1 = new Rectangle(0, 0, Width, bandThickness);
                             using (Brush brush1 = new LinearGradientBrush(r1, _headerColor1, _headerColor2, LinearGradientMode.Vertical))
                             {
                                 graphics.FillRectangle(brush1, r1);
@@ -868,10 +867,10 @@ namespace CustomControls
                 Point p = new Point(1, checked((int)Math.Round((_headerHeight - _icon.Height) / 2.0)));
                 // The icon is copied so that MakeTransparent leaves the caller's Image unchanged.
                 // A new copy is made on every paint and disposed after drawing.
-                using (Bitmap z = new Bitmap(_icon))
+                using (Bitmap icon = new Bitmap(_icon))
                 {
-                    z.MakeTransparent(_iconTransparentColor);
-                    graphics.DrawImage(z, p);
+                    icon.MakeTransparent(_iconTransparentColor);
+                    graphics.DrawImage(icon, p);
                 }
             }
         }
@@ -881,7 +880,7 @@ namespace CustomControls
             Point p = default(Point);
             if (_collapsable)
             {
-                Bitmap z = null;
+                Bitmap arrow = null;
 
                 // The arrow always points the way the panel will move on the next click. For
                 // example, VERTICAL_TO_DOWN shows down while collapsed and up while expanded.
@@ -892,19 +891,19 @@ namespace CustomControls
                         p = new Point(checked(Width - My.Resources.Resources.navigate_down2.Width - 2), (int)Math.Round((_headerHeight - My.Resources.Resources.navigate_down2.Height) / 2.0));
 
                         if (_collapsed)
-                            z = My.Resources.Resources.navigate_left2;
+                            arrow = My.Resources.Resources.navigate_left2;
                         else
                         {
-                            z = My.Resources.Resources.navigate_right2;
+                            arrow = My.Resources.Resources.navigate_right2;
                         }
                         break;
                     case COLLAPSE_METHOD.HORIZONTAL_TO_RIGHT:
                         p = new Point(3, 0);
                         if (_collapsed)
-                            z = My.Resources.Resources.navigate_right2;
+                            arrow = My.Resources.Resources.navigate_right2;
                         else
                         {
-                            z = My.Resources.Resources.navigate_left2;
+                            arrow = My.Resources.Resources.navigate_left2;
                         }
                         break;
                     case COLLAPSE_METHOD.VERTICAL_TO_DOWN:
@@ -912,10 +911,10 @@ namespace CustomControls
                         p = new Point(checked(Width - My.Resources.Resources.navigate_down2.Width - 2), (int)Math.Round((_headerHeight - My.Resources.Resources.navigate_down2.Height) / 2.0));
 
                         if (_collapsed)
-                            z = My.Resources.Resources.navigate_down2;
+                            arrow = My.Resources.Resources.navigate_down2;
                         else
                         {
-                            z = My.Resources.Resources.navigate_up2;
+                            arrow = My.Resources.Resources.navigate_up2;
                         }
                         break;
                     case COLLAPSE_METHOD.VERTICAL_TO_UP:
@@ -923,19 +922,19 @@ namespace CustomControls
                         p = new Point(checked(Width - My.Resources.Resources.navigate_down2.Width - 2), (int)Math.Round((_headerHeight - My.Resources.Resources.navigate_down2.Height) / 2.0));
 
                         if (_collapsed)
-                            z = My.Resources.Resources.navigate_up2;
+                            arrow = My.Resources.Resources.navigate_up2;
                         else
                         {
-                            z = My.Resources.Resources.navigate_down2;
+                            arrow = My.Resources.Resources.navigate_down2;
                         }
                         break;
 
                 }
                 // OnMouseDown tests this rectangle, so the clickable area always matches where the
                 // arrow was last drawn.
-                _tabTextArea = new RectangleF(p.X, p.Y, My.Resources.Resources.navigate_down2.Width, My.Resources.Resources.navigate_down2.Height);
-                z.MakeTransparent(_iconTransparentColor);
-                graphics.DrawImage(z, p);
+                _collapseArrowArea = new RectangleF(p.X, p.Y, My.Resources.Resources.navigate_down2.Width, My.Resources.Resources.navigate_down2.Height);
+                arrow.MakeTransparent(_iconTransparentColor);
+                graphics.DrawImage(arrow, p);
             }
         }
         #endregion
@@ -947,7 +946,7 @@ namespace CustomControls
             {
                 Point p = new Point(e.X, e.Y);
 
-                if (_tabTextArea.Contains(p))
+                if (_collapseArrowArea.Contains(p))
                 {
                     if (_collapsed)
                     {
@@ -974,7 +973,7 @@ namespace CustomControls
                     }
                 Console.WriteLine("REFRESCANDO PANEL");
 
-                    // Repaints at once so the arrow image and _tabTextArea match the new state
+                    // Repaints at once so the arrow image and _collapseArrowArea match the new state
                     // before the next click.
                     Refresh();
 

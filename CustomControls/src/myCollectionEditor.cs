@@ -31,10 +31,7 @@ namespace CustomControls
         
          public override object EditValue( ITypeDescriptorContext context,  IServiceProvider provider,  object value)
         {
-
-            // GetObjectValue copies only boxed value types, so the control collection is passed
-            // through unchanged.
-            return base.EditValue(context, provider, RuntimeHelpers.GetObjectValue(value));
+            return base.EditValue(context, provider, value);
         }
     }
 }
