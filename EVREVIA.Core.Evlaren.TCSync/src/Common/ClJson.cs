@@ -25,12 +25,11 @@ namespace EVREVIA.Core.Evlaren.TCSync.Common
         }
 
         /// <summary>
-        /// Despite the parameter name, this takes one converter, not a settings object, and uses
-        /// default culture.
+        /// Takes one converter, not a settings object, and uses default culture.
         /// </summary>
-        public static T DeserializeWithSettings<T>(string json, JsonConverter settings)
+        public static T DeserializeWithSettings<T>(string json, JsonConverter converter)
         {
-            return JsonConvert.DeserializeObject<T>(json, new JsonConverter[] { settings });
+            return JsonConvert.DeserializeObject<T>(json, new JsonConverter[] { converter });
         }
     }
 }

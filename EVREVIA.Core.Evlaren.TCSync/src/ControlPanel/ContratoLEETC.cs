@@ -11,9 +11,9 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
         /// Posts the contract request with the shared session token and returns only the response's
         /// code; the message and data fields are discarded.
         /// </summary>
-        public static int putContractLEE(DTORequestContratoLEETC _DTORequestContratoLEETC, string url)
+        public static int putContractLEE(DTORequestContratoLEETC request, string url)
         {
-            string responseJ = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, url, _DTORequestContratoLEETC, Constantes.METHOD_POST, 50000);
+            string responseJ = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, url, request, Constantes.METHOD_POST, 50000);
             BaseResponse result = BaseResponse.FromJson(responseJ);
             return result.code;
         }
