@@ -831,7 +831,7 @@ namespace CustomControls
                             // Centres the rotated text in the right-hand header strip. Width 200,
                             // header 20 and text height 16 give 180 + 2 = 182. Math.Round uses
                             // banker's rounding, so a half result such as 2.5 becomes 2.
-                            coordX = checked((int)Math.Round((double)(Width - _headerHeight + (_headerHeight - textSize.Height) / 2.0)));
+                            coordX = checked((int)Math.Round(Width - _headerHeight + (_headerHeight - textSize.Height) / 2.0));
                             // Starts the text just below the arrow, which is drawn at the top.
                             coordY = 1 + My.Resources.Resources.navigate_down2.Height;//alto de la imagen
                             break;
@@ -840,7 +840,7 @@ namespace CustomControls
                             // Centres the rotated text in the left-hand header strip: header 20 and
                             // text height 16 give (20 - 16) / 2 = 2; when an icon is set, the icon
                             // width is added.
-                            coordX = checked((int)Math.Round((double)((_headerHeight - textSize.Height) / 2.0)));
+                            coordX = checked((int)Math.Round((_headerHeight - textSize.Height) / 2.0));
                             if (!(Information.IsNothing(_icon))) coordX = checked(coordX + _icon.Width);
                             coordY = 1 + My.Resources.Resources.navigate_down2.Height;//alto de la imagen
                             break;
