@@ -14,7 +14,7 @@ namespace EVREVIA.Core.Evlaren.Outlook.helpers
 
 		public static string txNombreLicencia { get; set; }
 
-		public static string txPassWrod { get; set; }
+		public static string txPassword { get; set; }
 
 		public static string uidUsuario { get; set; }
 
