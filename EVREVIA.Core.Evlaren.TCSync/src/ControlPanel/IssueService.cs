@@ -70,8 +70,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
                 request.pagination.size = 0;
 
                 string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.getIssuesListTC, request, Constantes.METHOD_POST,50000);
-                GetIssueListResponse respose = GetIssueListResponse.FromJson(resp);
-                return respose;
+                return GetIssueListResponse.FromJson(resp);
             }
             catch (Exception ex)
             {
@@ -94,8 +93,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
             request.pagination.size = 0;
 
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.getIssuesListByMessageIdTC, request, Constantes.METHOD_POST,50000);
-            GetIssueListResponse respose = GetIssueListResponse.FromJson(resp);
-            return respose;
+            return GetIssueListResponse.FromJson(resp);
 
         }
 
@@ -117,8 +115,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
 
             try
             {
-                GetIssueByMessageCountResponse respose = GetIssueByMessageCountResponse.FromJson(resp);                
-                return respose.Data;
+                return GetIssueByMessageCountResponse.FromJson(resp).Data;
             }
             catch (Exception ex)
             {
@@ -145,8 +142,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
 
             try
             {
-                GetIssueListResponse respose = GetIssueListResponse.FromJson(resp);                
-                return respose;
+                return GetIssueListResponse.FromJson(resp);
             }
             catch (Exception ex)
             {
@@ -162,8 +158,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
             // sends no body.
             string endpointIssueDetail = string.Format(TuComunidadService.getIssueDetailTC, idIssue);
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, endpointIssueDetail, null, Constantes.METHOD_GET,50000);
-            GetIssueResponse respose = GetIssueResponse.FromJson(resp);
-            return respose;
+            return GetIssueResponse.FromJson(resp);
         }     
 
         /// <summary>
@@ -172,8 +167,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
         public static int PostFile(DocFileRequest fileRequest)
         {
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.uploadFileTC, fileRequest, Constantes.METHOD_POST,50000);            
-            DocFileResponse respose = DocFileResponse.FromJson(resp);            
-            return respose.Data;
+            return DocFileResponse.FromJson(resp).Data;
         }
 
         /// <summary>
@@ -182,15 +176,13 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
         public static int PostNewIssue(IssueRequest issue)
         {
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.newIssueTC, issue, Constantes.METHOD_POST,50000);
-            BaseResponse respose = BaseResponse.FromJson(resp);
-            return respose.code;
+            return BaseResponse.FromJson(resp).code;
         }
 
         public static int PostIssueToGestion(SendIssueGestionRequest issue)
         {
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.sendToGestionTC, issue, Constantes.METHOD_POST,50000);
-            BaseResponse respose = BaseResponse.FromJson(resp);
-            return respose.code;
+            return BaseResponse.FromJson(resp).code;
         }
     }
 }

@@ -15,8 +15,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
             request.txDatoBusqueda = email;
             // A reply with no data field yields a null list.
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.getCompleteSearchTC, request, Constantes.METHOD_POST,50000);
-            GetTypeUserResponse respose = GetTypeUserResponse.FromJson(resp);
-            return respose.Data;
+            return GetTypeUserResponse.FromJson(resp).Data;
         }
 
         /// <summary>
@@ -28,8 +27,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
             GetTypeUserRequest request = new GetTypeUserRequest();
             request.lstDatoBusqueda = lstEmail;
             string resp = IntegracionTuComunidadHelper.EjecutarServicioJson(TCSession.tokenTC, TuComunidadService.getCompleteSearchByListTC, request, Constantes.METHOD_POST,50000);
-            GetTypeUserByListResponse respose = GetTypeUserByListResponse.FromJson(resp);
-            return respose.Data;
+            return GetTypeUserByListResponse.FromJson(resp).Data;
         }
     }
 }

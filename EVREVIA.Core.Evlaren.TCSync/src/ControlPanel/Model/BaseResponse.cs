@@ -26,8 +26,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
         /// </summary>
         public static BaseResponse FromJson(string json)
         {
-            BaseResponse aux = JsonConvert.DeserializeObject<BaseResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<BaseResponse>(json);
         }
     }
 }

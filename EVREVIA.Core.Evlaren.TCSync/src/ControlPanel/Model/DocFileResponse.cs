@@ -25,8 +25,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static DocFileResponse FromJson(string json)
         {
-            DocFileResponse aux = JsonConvert.DeserializeObject<DocFileResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<DocFileResponse>(json);
         }
     }
 }

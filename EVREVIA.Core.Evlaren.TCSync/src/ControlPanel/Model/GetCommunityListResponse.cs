@@ -17,8 +17,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static GetCommunityListResponse FromJson(string json)
         {
-            GetCommunityListResponse aux = JsonConvert.DeserializeObject<GetCommunityListResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<GetCommunityListResponse>(json);
         }
     }
 

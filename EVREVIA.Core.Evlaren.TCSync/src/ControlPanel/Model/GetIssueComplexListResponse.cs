@@ -17,8 +17,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static GetIssueComplexListResponse FromJson(string json)
         {
-            GetIssueComplexListResponse aux = JsonConvert.DeserializeObject<GetIssueComplexListResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<GetIssueComplexListResponse>(json);
         }
     }
 }

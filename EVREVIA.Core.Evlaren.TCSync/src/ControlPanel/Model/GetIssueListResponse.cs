@@ -18,8 +18,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static GetIssueListResponse FromJson(string json)
         {
-            GetIssueListResponse aux = JsonConvert.DeserializeObject<GetIssueListResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<GetIssueListResponse>(json);
         }
     }
 

@@ -13,8 +13,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static GetIssueResponse FromJson(string json)
         {
-            GetIssueResponse aux = JsonConvert.DeserializeObject<GetIssueResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<GetIssueResponse>(json);
         }
 
     }

@@ -20,8 +20,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static GetIssueByMessageCountResponse FromJson(string json)
         {
-            GetIssueByMessageCountResponse aux = JsonConvert.DeserializeObject<GetIssueByMessageCountResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<GetIssueByMessageCountResponse>(json);
         }
     }
 
@@ -38,8 +37,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static GetPropertyListResponse FromJson(string json)
         {
-            GetPropertyListResponse aux = JsonConvert.DeserializeObject<GetPropertyListResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<GetPropertyListResponse>(json);
         }
     }
 

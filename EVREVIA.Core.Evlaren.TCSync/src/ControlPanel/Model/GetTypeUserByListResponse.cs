@@ -13,8 +13,7 @@ namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model
 
         public static GetTypeUserByListResponse FromJson(string json)
         {
-            GetTypeUserByListResponse aux = JsonConvert.DeserializeObject<GetTypeUserByListResponse>(json);
-            return aux;
+            return JsonConvert.DeserializeObject<GetTypeUserByListResponse>(json);
         }
     }
 
