@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using System;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace CustomControls

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using EVREVIA.Core.Evlaren.TCSync.Common.Model;
 using EVREVIA.Core.Evlaren.TCSync.ControlPanel.Model;
 using EVREVIA.Core.Evlaren.TCSync.Common;
-using Newtonsoft.Json;
 using EVREVIA.Core.Evlaren.Outlook.utils;
 
 namespace EVREVIA.Core.Evlaren.TCSync.ControlPanel
